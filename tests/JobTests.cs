@@ -1,6 +1,7 @@
 using System.Reflection;
 using RENNOTIA;
 using UnityEngine;
+using UnityEngine.Purchasing.Security;
 using Xunit;
 
 public class JobTests
@@ -44,5 +45,12 @@ public class JobTests
         Assert.Equal(1, menu.order);
 
         Assert.True(typeof(BuildObjects).IsDefined(typeof(System.SerializableAttribute), false));
+    }
+
+    [Fact]
+    public void TanglesHandBackTheirWholeStoredBytes()
+    {
+        Assert.Equal(1215, AppleTangle.Data().Length);
+        Assert.Equal(294, GooglePlayTangle.Data().Length);
     }
 }
